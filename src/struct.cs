@@ -1,0 +1,55 @@
+using System;
+using java;
+using java.lang;
+
+sealed partial class @struct : global::java.lang.Object
+{
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public void @add(global::System.Object a)
+    {
+        // Recurses to the last node, so every append walks the whole chain.
+        if (this.Pointer != null)
+        {
+            this.Pointer.@add(a);
+        }
+        else
+        {
+            this.Pointer = new global::@struct(a);
+        }
+    }
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public @struct(global::System.Object a)
+    {
+        this.Pointer = default;
+        this.datum = default;
+        this.t = a;
+        return;
+    }
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public global::System.Object ret(int a)
+    {
+        global::System.Object @object;
+        if (a != 0)
+        {
+            // Each step moves one node along, so a must lie from 0 to size() - 1; for example,
+            // ret(2) returns the third node's value.
+            @object = this.Pointer.ret(a - 1);
+        }
+        else
+        {
+            @object = this.t;
+        }
+        return @object;
+    }
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public int size()
+    {
+        if (this.Pointer != null)
+        {
+            int num = this.Pointer.size();
+            return num + 1;
+        }
+        // This node counts itself, so size is never below 1.
+        return 1;
+    }
+}
