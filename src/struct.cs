@@ -4,6 +4,9 @@ using java.lang;
 
 sealed partial class @struct : global::java.lang.Object
 {
+    internal global::@struct Pointer;
+    internal global::System.Object datum;
+    internal global::System.Object t;
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void @add(global::System.Object a)
     {
