@@ -8,35 +8,35 @@ sealed partial class @struct : global::java.lang.Object
     internal global::System.Object datum;
     internal global::System.Object t;
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void @add(global::System.Object a)
+    public void @add(global::System.Object value)
     {
         // Recurses to the last node, so every append walks the whole chain.
         if (this.Pointer != null)
         {
-            this.Pointer.@add(a);
+            this.Pointer.@add(value);
         }
         else
         {
-            this.Pointer = new global::@struct(a);
+            this.Pointer = new global::@struct(value);
         }
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public @struct(global::System.Object a)
+    public @struct(global::System.Object value)
     {
         this.Pointer = default;
         this.datum = default;
-        this.t = a;
+        this.t = value;
         return;
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public global::System.Object ret(int a)
+    public global::System.Object ret(int index)
     {
         global::System.Object @object;
-        if (a != 0)
+        if (index != 0)
         {
-            // Each step moves one node along, so a must lie from 0 to size() - 1; for example,
+            // Each step moves one node along, so index must lie from 0 to size() - 1; for example,
             // ret(2) returns the third node's value.
-            @object = this.Pointer.ret(a - 1);
+            @object = this.Pointer.ret(index - 1);
         }
         else
         {
