@@ -31,18 +31,16 @@ sealed partial class @struct : global::java.lang.Object
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public global::System.Object ret(int index)
     {
-        global::System.Object @object;
         if (index != 0)
         {
             // Each step moves one node along, so index must lie from 0 to size() - 1; for example,
             // ret(2) returns the third node's value.
-            @object = this.Pointer.ret(index - 1);
+            return this.Pointer.ret(index - 1);
         }
         else
         {
-            @object = this.t;
+            return this.t;
         }
-        return @object;
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public int size()
