@@ -26,7 +26,6 @@ sealed partial class @struct : global::java.lang.Object
         this.Pointer = default;
         this.datum = default;
         this.t = value;
-        return;
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public global::System.Object ret(int index)
