@@ -6,7 +6,7 @@ sealed partial class @struct : global::java.lang.Object
 {
     internal global::@struct Pointer;
     internal global::System.Object datum;
-    internal global::System.Object t;
+    internal global::System.Object value;
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void @add(global::System.Object value)
     {
@@ -25,7 +25,7 @@ sealed partial class @struct : global::java.lang.Object
     {
         this.Pointer = default;
         this.datum = default;
-        this.t = value;
+        this.value = value;
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public global::System.Object ret(int index)
@@ -38,7 +38,7 @@ sealed partial class @struct : global::java.lang.Object
         }
         else
         {
-            return this.t;
+            return this.value;
         }
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
